@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+
+namespace LibCONSTANTES.Contrats
+{
+  public class Contrats_CONSTANTES
+  {
+    public const int SALARY_HIGH_REPUTATION = 90;
+    public const int SALARY_GOOD_REPUTATION = 85;
+    public const float SALARY_HIGH_REPUTATION_COEFFICIENT = 1.4f;
+    public const float SALARY_GOOD_REPUTATION_COEFFICIENT = 1.2f;
+    public const float COEFFICIENT_SALARY_US = 0.9f;
+    public const byte TYPE_CONTRAT_EN_COURS = (byte)0;
+    public const byte TYPE_CONTRAT_ACCEPTE = (byte)1;
+    public const byte TYPE_OFFRE_CONTRAT = (byte)2;
+    public const byte TYPE_OFFRE_CONTRAT_TRANSFERT = (byte)3;
+    public const byte TYPE_CONTRAT_ANCIEN = (byte)4;
+    public const byte TYPE_CONTRAT_REFUSE = (byte)5;
+    public const byte TYPE_TRANSFERT_NON_ACCEPTE = (byte)0;
+    public const byte TYPE_TRANSFERT_ATTENTE_JOUEUR = (byte)1;
+    public const byte TYPE_TRANSFERT_NEGOCIATIONS_JOUEUR = (byte)2;
+    public const byte TYPE_TRANSFERT_NEGOCIATIONS_JOUEUR_REFLEXION = (byte)3;
+    public const byte TYPE_TRANSFERT_ANCIEN = (byte)4;
+    public const byte TYPE_PRET_OFFRE = (byte)0;
+    public const byte TYPE_PRET_ACCEPTE = (byte)1;
+    public const byte TYPE_PRET_ANCIEN = (byte)2;
+    public const byte CONTRAT_TYPE_CLASSIQUE = (byte)0;
+    public const byte CONTRAT_TYPE_PRET = (byte)1;
+    public const byte CONTRAT_TYPE_JEUNE = (byte)2;
+    public const byte CONTRAT_TYPE_PIGISTE_MEDICAL = (byte)3;
+    public const byte TYPE_CONTRAT_COACH_CLUB = 0;
+    public const byte TYPE_CONTRAT_COACH_INTERNATIONAL = 1;
+    public const byte PROMESSE_TPS_JEU_AUCUNE = 0;
+    public const byte PROMESSE_TPS_JEU_10 = 1;
+    public const byte PROMESSE_TPS_JEU_15 = 2;
+    public const byte PROMESSE_TPS_JEU_20 = 3;
+    public const byte PROMESSE_TPS_JEU_25 = 4;
+    public const byte PROMESSE_TPS_JEU_30 = 5;
+    public const byte PROMESSE_TPS_JEU_35 = 6;
+    public const byte PROMESSE_TPS_JEU_40 = 7;
+    public const byte STATUS_AUCUN = 7;
+    public const byte STATUS_STAR = 0;
+    public const byte STATUS_TITULAIRE_INDISCUTABLE = 1;
+    public const byte STATUS_TITULAIRE = 2;
+    public const byte STATUS_6_HOMME = 3;
+    public const byte STATUS_REMPLACANT = 4;
+    public const byte STATUS_DERNIERE_ROTATION = 5;
+    public const byte STATUS_JEUNE_ESPOIR = 6;
+    public const byte RESPONSABILITE_LEADER_OFFENSIF = 1;
+    public const byte RESPONSABILITE_LEADER_SPIRITUEL = 2;
+    public const byte RESPONSABILITE_LEADER_DEFENSIF = 3;
+    public const byte RESPONSABILITE_ORGANISATEUR = 4;
+    public const byte RESPONSABILITE_IMPLICATION_HOMOGENE = 5;
+    public const byte RESPONSABILITE_AUCUNE = 6;
+    public const int PRIX_VOITURE = 10000;
+    public const int PRIX_APPARTEMENT = 1000;
+    public const byte BESOIN_AGE_AUCUN = (byte)0;
+    public const byte BESOIN_CONTRAT_EUROPEEN = (byte)0;
+    public const byte BESOIN_CONTRAT_JEUNE = (byte)0;
+    public const byte BESOIN_AGE_JEUNE = (byte)1;
+    public const byte BESOIN_AGE_VIEUX = (byte)2;
+    public const byte BESOIN_AGE_NORMAL = (byte)3;
+    public const byte BESOIN_CONTRAT_NBA_GROS_JOUEUR = (byte)1;
+    public const byte BESOIN_CONTRAT_NBA_NORMAL = (byte)2;
+    public const byte BESOIN_CONTRAT_NBA_RENFORT = (byte)3;
+    public const byte BESOIN_CONTRAT_EUROPEEN_RENFORT = (byte)4;
+    public const byte BESOIN_CONTRAT_NBA_RENFORT_TRADE = (byte)5;
+    public const byte BESOIN_EXCEP_AUCUN = (byte)0;
+    public const byte BESOIN_EXCEP_LEVEL = (byte)1;
+    public const byte BESOIN_EXCEP_MINIMUM = (byte)2;
+    public const byte BESOIN_ETRANGER_AUCUN = (byte)0;
+    public const byte BESOIN_ETRANGER_SAUF_AMERICAIN = (byte)1;
+    public const byte BESOIN_ETRANGER_TOUS = (byte)2;
+    public const byte BESOIN_ETRANGER_AMERICAIN = (byte)4;
+    public const byte BESOIN_ETRANGER_NBA = (byte)3;
+    public const byte BESOIN_PHASE_EN_RECHERCHE_MANQUE = (byte)0;
+    public const byte BESOIN_PHASE_EN_RECHERCHE_RENFORT = (byte)1;
+    public const byte BESOIN_PHASE_ATTENTE_JOUEUR = (byte)2;
+    public const byte BESOIN_PHASE_ATTENTE_EQUIPE = (byte)3;
+    public const byte BESOIN_PHASE_ANALYSE = (byte)4;
+    public const byte BESOIN_PHASE_MANIFESTATION_INTERET_JOUEUR = (byte)5;
+    public const byte BESOIN_EST_SANS_NATIONALITE = (byte)0;
+    public const byte BESOIN_EST_DU_PAYS = (byte)1;
+    public const byte BESOIN_EST_ETRANGER = (byte)2;
+    public const byte BESOIN_EST_AMERICAIN = (byte)3;
+    public const byte BESOIN_J_STAR = (byte)1;
+    public const byte BESOIN_J_BON = (byte)2;
+    public const byte BESOIN_J_AUTRE = (byte)0;
+    public const byte TYPE_NEGOCIATION_AUCUNE = 0;
+    public const byte TYPE_NEGOCIATION_REFUSE_NEGOCIATION = 1;
+    public const byte TYPE_NEGOCIATION_REFUSE = 2;
+
+    public const int BUDGET_TRES_HAUT = 15000000;
+    public const int BUDGET_HAUT = 11000000;
+    public const byte NOMBRE_CONTRATS_PAR_BESOIN = 4;
+    public const int SALARY_DEFAULT_BOT = 1234;
+
+    public static int RechercherLeNombreDeMinutesPromises(byte type_promesse)
+    {
+      int num = 0;
+      switch (type_promesse)
+      {
+        case 1:
+          num = 10;
+          break;
+        case 2:
+          num = 15;
+          break;
+        case 3:
+          num = 20;
+          break;
+        case 4:
+          num = 25;
+          break;
+        case 5:
+          num = 30;
+          break;
+        case 6:
+          num = 35;
+          break;
+        case 7:
+          num = 40;
+          break;
+      }
+      return num;
+    }
+
+    public static List<byte> RechercherTousLesStatutsPossibles(
+      bool inclure_aucun,
+      bool inclure_jeune)
+    {
+      List<byte> numList = new List<byte>()
+      {
+        (byte) 0,
+        (byte) 1,
+        (byte) 2,
+        (byte) 3,
+        (byte) 4,
+        (byte) 5
+      };
+      if (inclure_jeune)
+        numList.Add((byte) 6);
+      if (inclure_aucun)
+        numList.Add((byte) 7);
+      return numList;
+    }
+
+    public static int RechercherReputationRecrutementFromBudget(int budget)
+    {
+      if (budget > LibCONSTANTES.Contrats.Contrats_CONSTANTES.BUDGET_TRES_HAUT)
+        return LibCONSTANTES.Contrats.Contrats_CONSTANTES.SALARY_HIGH_REPUTATION;
+      if (budget > LibCONSTANTES.Contrats.Contrats_CONSTANTES.BUDGET_HAUT)
+        return LibCONSTANTES.Contrats.Contrats_CONSTANTES.SALARY_GOOD_REPUTATION;
+      if (budget > 9000000)
+        return 80;
+      if (budget > 6500000)
+        return 70;
+      if (budget > 4000000)
+        return 65;
+      if (budget > 2000000)
+        return 50;
+      return budget > 1000000 ? 30 : 10;
+    }
+
+    public static DateTime DateFinRecrutementEstival = new DateTime(2010, 12, 31);
+    public static DateTime DateDebutRecrutementEstival = new DateTime(2010, 7, 1);
+    public static DateTime DateFinRecrutementHivernal = new DateTime(2010, 3, 1);
+    public static DateTime DateDebutRecrutementHivernal = new DateTime(2010, 3, 2);
+  }
+}

@@ -1,0 +1,365 @@
+namespace LibCONSTANTES.Messageries
+{
+    public class Messagerie_CONSTANTES
+    {
+        public const byte MESSAGE_LU = 1;
+        public const byte MESSAGE_NON_LU = 0;
+
+        // PRIORITE
+        public const byte TYPE_PRIORITE_NORMALE = 0;
+        public const byte TYPE_PRIORITE_IMPORTANTE = 1;
+        public const byte TYPE_PRIORITE_BLOQUANTE = 2;
+        public static byte RechercherPrioriteParType(int type)
+        {
+            if (type < MAX_PRIORITE_NORMALE)
+            {
+                return TYPE_PRIORITE_NORMALE;
+            }
+            else if (type < MAX_PRIORITE_IMPORTANTE)
+            {
+                return TYPE_PRIORITE_IMPORTANTE;
+            }
+            else
+            {
+                return TYPE_PRIORITE_BLOQUANTE;
+            }
+        }
+        public const short MAX_PRIORITE_NORMALE = 5000;
+        public const short MAX_PRIORITE_IMPORTANTE = 10000;
+
+        // TYPE MESSAGES
+        public const int TYPE_MESSAGE_DE_BIENVENUE = 1;
+
+        // OBSERVATEUR
+        public const int TYPE_NOUVEAU_RAPPORT_SCOUT = 5;
+        public const int TYPE_FIN_RAPPORT_SCOUT = 6;
+        public const int TYPE_UN_DE_NOS_JOUEURS_DEVIENT_AGENT_LIBRE = 5009;
+
+        public const int TYPE_JOUEUR_SELECTION_RECU_OFFRE = 11;
+
+        public const int TYPE_SCOUT_PART_OBSERVER_UN_ESPOIR = 12;
+        public const int TYPE_SCOUT_FINI_OBSERVER_ESPOIR = 13;
+
+        public const int TYPE_MATCH_GAGNE_PAR_FORFAIT = 15;
+        public const int TYPE_MATCH_PERDU_PAR_FORFAIT = 16;
+        public const int TYPE_MATCH_PERDU_PAR_FORFAIT_CAR_TROP_EXCLUSION = 17;
+
+        // BLESSURE 
+        public const int TYPE_NOUVEAU_JOUEUR_BLESSE = 5001;
+        public const int TYPE_TIRAGE_AU_SORT_COUPE_FAIT = 2;
+        public const int TYPE_NOUVEAU_JOUEUR_BLESSE_APRES_MATCHS = 5002;
+
+        public const int TYPE_JOUEUR_REPREND_ENTRAINEMENT = 21;
+        public const int TYPE_JOUEUR_REPREND_ENTRAINEMENT_COMPLET = 22;
+        public const int TYPE_RETOUR_DE_BLESSURE = 5013;
+
+        public const int TYPE_FINANCEMENT_ACCEPTE = 26;
+        public const int TYPE_FINANCEMENT_REFUSE = 27;
+        public const int TYPE_TRAVAUX_ACCEPTES_AUTO_FINANCEMENT = 28;
+        public const int TYPE_TRAVAUX_REFUSES_PAS_ASSEZ_ARGENT = 29;
+        public const int TYPE_CALENDRIER_CHAMPIONNAT_ETABLI = 3;
+        public const int TYPE_TRAVAUX_REFUSES_MEME_AVEC_FINANCEMENT = 30;
+
+        public const int TYPE_MECONTENTEMENT_JOUEUR = 33;
+        public const int TYPE_OFFRE_DE_PRET = 5004;
+
+        public const int TYPE_JOUEUR_AGACE = 34;
+        public const int TYPE_MATCH_DECALE = 35;
+
+        public const int TYPE_PRIME_APRES_CERTAINES_PERFORMANCES = 79;
+
+        public const int TYPE_RECU_MESSAGE_DE_FELICITATIONS = 90;
+
+        // NOUVEAU MOIS
+        public const int TYPE_RECU_BILAN_FINANCIER_MOIS = 95;
+
+        // WORLD CUP
+        public const int TYPE_NOUVEAU_RAPPORT_PAYS_SCOUT = 131;
+        public const int TYPE_NOUVEAU_RAPPORT_SANS_RESULTAT_SCOUT = 132;
+        public const int TYPE_FIN_RAPPORT_PAYS_SCOUT = 133;
+
+        // MESSAGES DEUX
+        // RETRAITE
+        public const int TYPE_SOUHAIT_DEPART_RETRAITE = 136;
+        public const int TYPE_DEPART_RETRAITE_JOUEUR_SELECTION = 138;
+        public const int TYPE_DEPART_RETRAITE_JOUEUR_EQUIPE = 5019;
+        public const int TYPE_DEPART_RETRAITE_JOUEUR_EQUIPE_NATIONALE = 5020;
+        public const int TYPE_DEPART_RETRAITE_COACH = 5021;
+
+        // SUPPRESSION MATCH AMI
+        public const int TYPE_MATCH_AMICAL_SUPPRIME = 5030;
+
+        // MESSAGES DEUX
+        public const int TYPE_RESUME_COMPETITION = 113;
+
+        // FIN PERIODE
+
+        public const int TYPE_QUALIFICATION_COMPETITION = 115;
+        public const int TYPE_FIN_PERIODE_RECRUTEMENT_PROCHE = 5032;
+        public const int TYPE_FIN_PERIODE_RECRUTEMENT_AUJOURDHUI = 5033;
+
+        // TRANSFERT
+        public const int TYPE_JOUEUR_SIGNE_DANS_UNE_AUTRE_EQUIPE = 7;
+        public const int TYPE_JOUEUR_SIGNE_PAS = 10;
+
+        public const int TYPE_PRET_ACCEPTE = 37;
+        public const int TYPE_FIN_DE_PRET = 38;
+        public const int TYPE_PRET_REFUSE = 39;
+        public const int TYPE_OFFRE_DE_TRANSFERT_REFUSEE = 40;
+        public const int TYPE_FIN_NEGOCIATIONS_TRANSFERT_TROP_DE_CONTRATS_REFUSES = 41;
+        public const int TYPE_TRANSFERT_ACCEPTE_FAIRE_OFFRE = 42;
+        public const int TYPE_FIN_NEGOCIATIONS_TRANSFERT_DELAI_ENVOI_CONTRAT_TROP_LONG = 43;
+        public const int TYPE_SIGNATURE_JOUEUR_APRES_TRANSFERT = 5024;
+        public const int TYPE_JOUEUR_EQUIPE_REFUSE_OFFRE_AUTRE_EQUIPE = 45;
+        public const int TYPE_JOUEUR_REFUSE_OFFRE_MAIS_PRET_A_NEGOCIER = 46;
+        public const int TYPE_JOUEUR_RECRUTEMENT_JEUNE_REFUSE = 44;
+
+        public const int TYPE_JOUEUR_PRETE = 51;
+        public const int TYPE_OFFRE_TRANSFERT = 5005;
+        public const int TYPE_FIN_NEGOCIATIONS_TRANSFERT_DEMANDE_PAR_IA = 53;
+
+        public const int TYPE_OFFRE_RENOUVELLEMENT_REFUSEE = 5034;
+
+        // STAFF
+
+        public const int TYPE_COACH_DIRIGEANTS_NOT_SATISFIED_FAILED_GOAL = 5035;
+        public const int TYPE_COACH_DIRIGEANTS_NOT_SATISFIED = 5036;
+        public const int TYPE_COACH_DIRIGEANTS_NOT_SATISFIED_END_SEASON = 5037;
+
+        // TRANSFERT
+        public const int TYPE_STAFF_REFUSE_OFFRE_MAIS_PRET_A_NEGOCIER = 151;
+
+        // FIN DE CONTRATS
+        public const int TYPE_CONTRATS_FINISSANT = 5018;
+        public const int TYPE_FIN_CARRIERE_APRES_CURSUS = 5014;
+        public const int TYPE_FIN_CURSUS = 5015;
+        public const int TYPE_RAPPEL_FIN_CURSUS = 118;
+        public const int TYPE_JOUEUR_SELECTION_SIGNE = 134;
+        public const int TYPE_JEUNE_JOUEUR_SIGNE = 135;
+        public const int TYPE_JEUNE_PROMU_AU_DESSUS = 5025;
+        public const int TYPE_JEUNE_PROMU_DANS_NOTRE_EQUIPE = 5026;
+        public const int TYPE_JEUNES_PROMUS_FIN_SAISON = 5027;
+
+        // MISE A DISPOSITION
+        public const int TYPE_JOUEUR_MIS_A_DISPOSITION = 5028;
+        public const int TYPE_JOUEUR_FIN_MISE_DISPOSITION = 5029;
+
+        // MESS CONTRATS
+        public const int TYPE_CONTRAT_ANNULE = 5031;
+
+        // RENOUVELLEMENT CONTRAT SELECTION
+        public const int TYPE_JOUEUR_SELECTION_REFUSE_RENOUVELLEMENT = 142;
+
+        // BILAN MERCATO
+        public const int TYPE_NOUVEAU_JOUEUR = 5022;
+        public const int TYPE_NOUVEAU_JOUEUR_FINISSANT = 5023;
+
+        // TEMPS LIMITE NEGOCIATIONS
+        public const int TYPE_FIN_NEGOCIATIONS_TRANSFERT_TROP_DE_TEMPS_POUR_REPONDRE = 47;
+        public const int TYPE_FIN_NEGOCIATIONS_PRET_TROP_DE_TEMPS_POUR_REPONDRE = 48;
+        public const int TYPE_TROP_TARD_NEGOCIATIONS_JOUEUR = 49;
+        public const int TYPE_TROP_TARD_NEGOCIATIONS_STAFF = 150;
+
+        // BILAN MERCATO STAFF
+        public const int TYPE_NOUVEAU_STAFF = 5038;
+        public const int TYPE_NOUVEAU_STAFF_FINISSANT = 5039;
+
+        // TRANSFERT
+        public const int TYPE_STAFF_SIGNE_DANS_UNE_AUTRE_EQUIPE = 152;
+
+        // TYPE GENERAL
+        public const int TYPE_JOUEUR_ACCEPTE_CONTRAT = 10008;
+
+        public const int TYPE_RESUME_COUPES = 114;
+
+        // FINANCEMENT
+        public const int TYPE_VERSEMENT_SALAIRES = 24;
+
+        // FIN TRAVAUX
+        public const int TYPE_TRAVAUX_TERMINES = 139;
+
+        // RESUME MATCH
+        public const int TYPE_RESUME_JOURNEE = 75;
+        public const int TYPE_RESUME_MATCH = 74;
+
+        // PROCHAIN MATCH ELIMINATION
+        public const int TYPE_ANNONCE_PROCHAIN_MATCH_ELIMINATION = 124;
+        public const int TYPE_ANNONCE_PROCHAIN_MATCH_CLASSEMENT = 125;
+
+        // AFFLUENCES
+        public const int TYPE_RESUME_AFFLUENCES_MATCH = 94;
+
+        // RECOMPENSES
+
+        public const int TYPE_RECOMPENSE_5_MAJEUR_1 = 69;
+
+
+        public const int TYPE_JOUEUR_MVP_SEMAINE = 54;
+        public const int TYPE_JOUEUR_MVP_MOIS = 55;
+        public const int TYPE_MVP_PHASE = 56;
+        public const int TYPE_MEILLEUR_6E_HOMME_ANNEE = 58;
+        public const int TYPE_MEILLEUR_ESPOIR_ANNEE = 59;
+        public const int TYPE_MVP_COMPETITION = 64;
+        public const int TYPE_MEILLEUR_DEFENSEUR_ANNEE = 65;
+        public const int TYPE_MEILLEUR_JEUNE_MOIS = 66;
+        public const int TYPE_MEILLEUR_CINQ_DE_LA_SEMAINE = 67;
+        public const int TYPE_MEILLEUR_CINQ_DU_MOIS = 68;
+
+        public const int TYPE_SECOND_CINQ_DE_LA_SEMAINE = 70;
+        public const int TYPE_SECOND_CINQ_DU_MOIS = 71;
+        public const int TYPE_SECOND_CINQ_ANNEE = 72;
+        public const int TYPE_TROISIEME_CINQ_ANNEE = 73;
+
+        // COACH
+        public const int TYPE_COACH_DE_LA_COMPETITION = 117;
+
+        // OBJECTIFS EQUIPE
+        public const int TYPE_OBJECTIF_EQUIPE = 5012;
+
+        // AUGMENTATION BUDGET
+        public const int TYPE_AUGMENTATION_BUDGET = 111;
+
+        // TRADE
+        public const int TYPE_TRADE_REFUSE = 5006;
+
+        // DRAFT
+
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_RENONCE_A_LA_DRAFT = 96;
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_S_INSCRIT_A_LA_DRAFT = 97;
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_S_EST_FAIT_DRAFTER = 98;
+        public const int TYPE_RESUME_DE_LA_DRAFT = 99;
+        public const int TYPE_TRADE_REUSSI = 100;
+        public const int TYPE_OFFRE_DE_TRADE = 10004;
+        public const int TYPE_PAIEMENT_LUXURY_TAX = 112;
+
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_ANNONCE_HAUT_DRAFT_FIN_SAISON = 119;
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_VA_SE_PRESENTER_DRAFT_FIN_SAISON = 120;
+
+        public const int TYPE_JOUEUR_DE_NOTRE_EQUIPE_ANNONCE_DRAFT_FIN_SAISON = 121;
+
+        // CONTRAT EQUIPE
+        public const int TYPE_ON_VIENT_DE_SE_FAIRE_VIRER = 5007;
+        public const int TYPE_NOTRE_CONTRAT_EST_TERMINE = 5008;
+        public const int TYPE_NOTRE_NOUVEAU_CONTRAT_DEBUTE = 88;
+
+        // RECU OFFRE DE RENOUVELLEMENT
+        public const int TYPE_RECU_OFFRE_DE_RENOUVELLEMENT = 10002;
+
+        // COACH
+        public const int TYPE_OFFRE_CONTRAT_COACH_EQUIPE = 10001;
+        public const int TYPE_POSTULATION_COACH_REFUSEE = 91;
+        public const int TYPE_OFFRE_CONTRAT_COACH = 10003;
+
+        // LICENCIEMENT EQUIPE
+        public const int SOUS_TYPE_TYPE_LICENCIEMENT_EQUIPE_ENDETTEE = 2;
+        public const int SOUS_TYPE_TYPE_LICENCIEMENT_EQUIPE_PRO_RELEGUEE = 1;
+
+        // RECORDS
+        public const int TYPE_RECORD_MATCH_PERSONNEL_BATTU = 143;
+        public const int TYPE_RECORD_MATCH_EQUIPE_BATTU = 144;
+        public const int TYPE_RECORD_MATCH_COMPETITION_BATTU = 145;
+        public const int TYPE_RECORD_TOTAL_EQUIPE_BATTU = 146;
+        public const int TYPE_RECORD_TOTAL_COMPETITION_BATTU = 147;
+
+        // EQUIPE NATIONALE
+        public const int TYPE_NOTRE_EQUIPE_NATIONALE_SE_REUNIT = 104;
+
+        public const int TYPE_UN_JOUEUR_DE_NOTRE_EQUIPE_REJOINT_SA_SELECTION = 5010;
+        public const int TYPE_JOUEUR_REVIENT_DE_SELECTION_NATIONALE = 5011;
+        public const int TYPE_MEILLEUR_5_COMPETITION_INTERNATIONALE = 107;
+        public const int TYPE_COACH_RETOUR_DE_SELECTION = 126;
+        public const int TYPE_CONFIRMATION_EFFECTIF_SELECTION_NATIONALE = 10005;
+
+
+        // SATISFACTION
+        public const int TYPE_SUPPORTERS_SATISFAITS_APRES_MATCH = 82;
+        public const int TYPE_DIRIGEANTS_SATISFAITS_APRES_MATCH = 83;
+        public const int TYPE_SUPPORTERS_SATISFAITS_APRES_SIGNATURE = 84;
+        public const int TYPE_DIRIGEANTS_SATISFAITS_APRES_SIGNATURE = 85;
+        public const int TYPE_SUPPORTERS_SATISFAITS_SERIE_VICTOIRES = 122;
+        public const int TYPE_SUPPORTERS_SATISFAITS_SERIE_DEFAITES = 123;
+        public const int TYPE_JOUEUR_SATISFAIT_PERFORMANCES = 127;
+        public const int TYPE_JOUEUR_DECU_PERFORMANCES = 128;
+        public const int TYPE_JOUEUR_VEUT_PLUS_JOUER = 129;
+        public const int TYPE_JOUEUR_AGACE_PAR_ENTRAINEMENT = 130;
+
+        public const int TYPE_PLAYER_WRONG_POSITION = 153;
+
+        // FIN DE CONTRATS
+
+        public const int TYPE_STAFF_FIN_CONTRAT = 5016;
+
+        public const int TYPE_STAFF_CONTRATS_FINISSANT = 5017;
+
+        // DETECTION PROCHE ENTRE JOUEURS
+        public const int TYPE_AFFINITY_BETWEEN_PLAYERS = 149;
+
+        // SOUS TYPES
+
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_MATCH_SEC_TOUR_SUIVANT = 1;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_MATCH_SEC_PHASE_SUIVANTE = 2;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_MATCH_SEC_REMPORTER_COMPETITION = 3;
+
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_MENES_RATTRAPPER_RETARD = 4;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_MENES_EGALISER = 5;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_MENES_EVITER_ELIMINATION = 6;
+
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_GAGNE_AUGMENTER_AVANCE = 7;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_GAGNE_TOUR_SUIVANT = 8;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_GAGNE_PHASE_SUIVANTE = 9;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_GAGNE_REMPORTER_COMPETITION = 10;
+
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_EGALITE_REMPORTER_COMPETITION = 11;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_EGALITE_QUALIFICATION_PHASE_SUIVANTE = 12;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_EGALITE_TOUR_SUIVANT = 13;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_EGALITE_PREMIER_MATCH = 14;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_PLUSIEURS_EGALITE_AUTRE = 15;
+
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_2_MATCHS_VICTOIRE_OBLIGATOIRE = 16;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_2_MATCHS_VICTOIRE_NON_OBLIGATOIRE = 17;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_2_MATCHS_VICTOIRE_OBLIGATOIRE_REMPORTER_COMPETITION = 18;
+        public const int SOUS_TYPE_AVANT_MATCH_ELIMINATION_2_MATCHS_VICTOIRE_NON_OBLIGATOIRE_REMPORTER_COMPETITION = 19;
+
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_CHAMPION = 100;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_PHASE_SUIVANTE = 101;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_NON_PHASE_SUIVANTE = 102;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_NON_RELEGATION = 103;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_RELEGATION = 104;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_POSITION = 105;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_ASSURE_PROMOTION = 106;
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_VICTOIRE_CHAMPION = 107;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_VICTOIRE_PHASE_SUIVANTE = 108;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_VICTOIRE_NON_RELEGATION = 110;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_VICTOIRE_POSITION = 112;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CLASSIQUE_VICTOIRE_PROMOTION = 113;
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_PHASE_SUIVANTE = 140;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_NON_PHASE_SUIVANTE = 141;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_NON_RELEGATION = 142;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_RELEGATION = 143;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_POSITION = 144;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_ASSURE_PROMOTION = 145;
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_VICTOIRE_PHASE_SUIVANTE = 146;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_VICTOIRE_NON_RELEGATION = 147;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_VICTOIRE_POSITION = 148;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_POULE_VICTOIRE_PROMOTION = 149;
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_PHASE_SUIVANTE = 170;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_NON_PHASE_SUIVANTE = 171;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_NON_RELEGATION = 172;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_RELEGATION = 173;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_POSITION = 174;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_ASSURE_PROMOTION = 175;
+
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_VICTOIRE_PHASE_SUIVANTE = 176;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_VICTOIRE_NON_RELEGATION = 177;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_VICTOIRE_POSITION = 178;
+        public const int SOUS_TYPE_AVANT_MATCH_CLASSEMENT_CONFERENCE_VICTOIRE_PROMOTION = 179;
+
+
+        public const int SOUS_TYPE_AVANT_MATCH_COMPLEMENT_AUCUN = 0;
+    }
+}

@@ -1,0 +1,61 @@
+namespace LibCONSTANTES.Joueurs
+{
+	public class Moral_CONSTANTES
+	{
+		public const byte MORAL_DE_BASE = 65;
+
+		public const byte TYPE_SIGNE_FACTEUR_POSITIF = 0;
+
+		public const byte TYPE_SIGNE_FACTEUR_NEGATIF = 1;
+
+		public const byte TYPE_FACTEUR_NEGATIF_DEPART_AMI = 0;
+
+		public const byte TYPE_FACTEUR_NEGATIF_MAUVAIS_POSTE = 1;
+
+		public const byte TYPE_FACTEUR_NEGATIF_TEMPS_JEU = 2;
+
+		public const byte TYPE_FACTEUR_NEGATIF_INTEGRATION = 3;
+
+		public const byte TYPE_FACTEUR_NEGATIF_ROLE_NON_RESPECTE = 4;
+
+		public const byte TYPE_FACTEUR_NEGATIF_DIMINUTION_ROLE = 5;
+
+		public const byte TYPE_FACTEUR_NEGATIF_REPETITION_BLESSURES = 6;
+
+		public const byte TYPE_FACTEUR_NEGATIF_ENTRAINEMENT_TROP_DUR = 7;
+
+		public const byte TYPE_FACTEUR_NEGATIF_SERIE_MAUVAIS_MATCHS = 8;
+
+		public const byte TYPE_FACTEUR_NEGATIF_SERIE_DEFAITES = 9;
+
+		public const byte TYPE_FACTEUR_NEGATIF_FINALE_PERDUE = 10;
+
+		public const byte TYPE_FACTEUR_NEGATIF_ELIMINATION = 11;
+
+		public const byte TYPE_FACTEUR_NEGATIF_DEPART_COACH_APPRECIE = 12;
+
+		public const byte TYPE_FACTEUR_NEGATIF_GROSSE_BLESSURE = 13;
+
+		public const byte TYPE_FACTEUR_NEGATIF_ENTRAINEMENT_INADAPTE = 14;
+
+		public const byte TYPE_FACTEUR_POSITIF_ARRIVEE_AMI = 101;
+
+		public const byte TYPE_FACTEUR_POSITIF_RECOMPENSE_INDIVIDUELLE = 102;
+
+		public const byte TYPE_FACTEUR_POSITIF_RECOMPENSE_COLLECTIVE = 103;
+
+		public const byte TYPE_FACTEUR_POSITIF_SERIE_BONS_MATCHS = 104;
+
+		public const byte TYPE_FACTEUR_POSITIF_SERIE_VICTOIRES = 105;
+
+		public const byte TYPE_FACTEUR_POSITIF_TEMPS_DE_JEU = 106;
+
+		public const byte TYPE_FACTEUR_POSITIF_ENTRAINEMENT = 107;
+
+		public const byte TYPE_FACTEUR_POSITIF_ARRIVEE_COACH_APPRECIE = 108;
+
+		public const byte TYPE_FACTEUR_POSITIF_AUGMENTATION_ROLE = 109;
+
+		public const byte TYPE_FACTEUR_POSITIF_QUALIFICATION = 110;
+	}
+}
