@@ -102,6 +102,14 @@ namespace LibCONSTANTES.Systemes
         /// </summary>
         ShotMissed_Layup,
         /// <summary>
+        /// Shot d'un dunk
+        /// </summary>
+        Shot_Dunk,
+        /// <summary>
+        /// Raté d'un dunk
+        /// </summary>
+        ShotMissed_Dunk,
+        /// <summary>
         /// Rebond en général
         /// </summary>
         Rebound = 20,

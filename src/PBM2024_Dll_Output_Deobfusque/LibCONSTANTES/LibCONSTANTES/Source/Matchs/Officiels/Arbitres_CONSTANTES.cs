@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
 using LibTRANSVERSE;
-using LibTransverse.UnityTools.Extensions;
 using LibTRANSVERSE.Classes;
 using LibTRANSVERSE.Helper;
-using LibTRANSVERSE.Vectors;
 
 namespace LibCONSTANTES.Matchs
 {
