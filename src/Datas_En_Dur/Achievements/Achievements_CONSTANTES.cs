@@ -228,7 +228,7 @@ namespace LibCONSTANTES.Achievements
         /// </summary>
         public static String GetLienAchievements()
         {
-            return GetDossierAchievements() + NAME_DATABASE_ACHIEVEMENT + ".db";
+            return GetDossierAchievements() + "/" + NAME_DATABASE_ACHIEVEMENT + ".db";
         }
 
         /// <summary>
