@@ -7,7 +7,7 @@ namespace LibCONSTANTES.Tests
 {
     public class HumainsTests
     {
-        private static void AssertCouleur(float r, float g, float b, Color couleur)
+        internal static void AssertCouleur(float r, float g, float b, Color couleur)
         {
             Assert.Equal((r, g, b, 1f), (couleur.r, couleur.g, couleur.b, couleur.a));
         }

@@ -10,7 +10,7 @@ namespace LibCONSTANTES.Tests
         private static readonly Position Joueur = new Position(10, 5);
         private static readonly Position RegardVersLesXCroissants = new Position(12, 5);
 
-        private static void AssertPosition(double x, double y, double z, Position position)
+        internal static void AssertPosition(double x, double y, double z, Position position)
         {
             Assert.Equal(x, position.X, 6);
             Assert.Equal(y, position.Y, 6);
