@@ -26,7 +26,7 @@ namespace LibCONSTANTES.Tests
         [Fact]
         public void LePassageDepuisLeRepere3D()
         {
-            AssertPosition(12, 8.5, 3, Representations_CONSTANTES.ConvertirUnePositionDepuisLeRepere3D(new Position(1, 2, 3)));
+            AssertPosition(10, 5, 2, Representations_CONSTANTES.ConvertirUnePositionDepuisLeRepere3D(Representations_CONSTANTES.ConvertirUnePositionDansLeRepere3D(new Position(10, 5, 2))));
         }
 
         [Theory]

@@ -241,9 +241,9 @@ namespace LibCONSTANTES.Matchs
         }
         public static Position ConvertirUnePositionDepuisLeRepere3D(Position _pos)
         {
-            float x = (float)(-1 * _pos.Y + Terrain_CONSTANTES.DimensionTerrainLargeur / 2d);
+            float x = (float)(-1 * _pos.Z + Terrain_CONSTANTES.DimensionTerrainLargeur / 2d);
             float y = (float)(_pos.X + Terrain_CONSTANTES.DimensionTerrainHauteur / 2d);
-            return new Position((double)x, (double)y, (double)(float)_pos.Z);
+            return new Position((double)x, (double)y, (double)(float)_pos.Y);
         }
 
         public static Position ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(Position _posAConvertir, Position _positionDuJoueur, Position _pointRegarde)
