@@ -9,7 +9,7 @@ namespace LibCONSTANTES.Competitions
     public const int ID_JO_MASC = 10011;
     public const int ID_JO_FEM = 10012;
     public const int ID_CDM_MASC = 10009;
-    public const int ID_CDM_FEM = 100010;
+    public const int ID_CDM_FEM = 10010;
     public const byte TYPE_COMPETITION_NORMALE = (byte)0;
     public const byte TYPE_COMPETITION_AMICALE = (byte)2;
     public const byte TYPE_COMPETITION_TOURNOI_QUALIFICATION = (byte)3;
