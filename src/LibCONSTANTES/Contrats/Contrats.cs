@@ -97,39 +97,39 @@ namespace LibCONSTANTES.Contrats
 
     public static int RechercherLeNombreDeMinutesPromises(byte type_promesse)
     {
-      int num = 0;
+      int nb_minutes = 0;
       switch (type_promesse)
       {
         case 1:
-          num = 10;
+          nb_minutes = 10;
           break;
         case 2:
-          num = 15;
+          nb_minutes = 15;
           break;
         case 3:
-          num = 20;
+          nb_minutes = 20;
           break;
         case 4:
-          num = 25;
+          nb_minutes = 25;
           break;
         case 5:
-          num = 30;
+          nb_minutes = 30;
           break;
         case 6:
-          num = 35;
+          nb_minutes = 35;
           break;
         case 7:
-          num = 40;
+          nb_minutes = 40;
           break;
       }
-      return num;
+      return nb_minutes;
     }
 
     public static List<byte> RechercherTousLesStatutsPossibles(
       bool inclure_aucun,
       bool inclure_jeune)
     {
-      List<byte> numList = new List<byte>()
+      List<byte> statuts = new List<byte>()
       {
         (byte) 0,
         (byte) 1,
@@ -139,10 +139,10 @@ namespace LibCONSTANTES.Contrats
         (byte) 5
       };
       if (inclure_jeune)
-        numList.Add((byte) 6);
+        statuts.Add((byte) 6);
       if (inclure_aucun)
-        numList.Add((byte) 7);
-      return numList;
+        statuts.Add((byte) 7);
+      return statuts;
     }
 
     public static int RechercherReputationRecrutementFromBudget(int budget)

@@ -541,9 +541,9 @@ namespace LibCONSTANTES.IHM
             string endFormat = string.Empty;
 
             int lastDigit = number % 10;
-            int firstDigit = (int)Math.Floor((decimal)number / 10) % 10;
+            int tensDigit = (int)Math.Floor((decimal)number / 10) % 10;
 
-            if (firstDigit == 1)
+            if (tensDigit == 1)
             {
                 endFormat = "th";
             }

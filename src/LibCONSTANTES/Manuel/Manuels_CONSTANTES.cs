@@ -48,7 +48,7 @@ namespace LibCONSTANTES.Manuel
 
 		public const string TYPE_STAFF = "equipe_staff";
 
-		public const string TYPE_COMPosition = "equipe_comPosition";
+		public const string TYPE_COMPOSITION = "equipe_comPosition";
 
 		public const string TYPE_SYSTEMES = "systemes";
 

@@ -56,38 +56,38 @@ namespace LibCONSTANTES.Matchs
 
         public static string GetNameSonFromTypeReaction(byte etat)
         {
-            string str = "";
+            string nom_son = "";
             switch (etat)
             {
                 case PUBLIC_REACTION_DECEPTION_HOME_PANIER_RATE_GRANDE:
-                    str = "missed_home_big.mp3";
+                    nom_son = "missed_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_BP_HOME_GRANDE:
-                    str = "turnover_home_big.mp3";
+                    nom_son = "turnover_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_INTERCEPTION_AWAY_GRANDE:
-                    str = "turnover_home_big.mp3";
+                    nom_son = "turnover_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_CONTRE_AWAY_GRANDE:
-                    str = "turnover_home_big.mp3";
+                    nom_son = "turnover_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_DEFENSE:
-                    str = "defense_home_big.mp3";
+                    nom_son = "defense_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_CONTENT_HOME_PANIER_REUSSI_PETITE:
-                    str = "in_home_small.mp3";
+                    nom_son = "in_home_small.mp3";
                     break;
                 case PUBLIC_REACTION_CONTENT_HOME_PANIER_REUSSI_GRANDE:
-                    str = "in_home_big.mp3";
+                    nom_son = "in_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_INTERCEPTION_HOME_GRANDE:
-                    str = "steal_home_big.mp3";
+                    nom_son = "steal_home_big.mp3";
                     break;
                 case PUBLIC_REACTION_CONTRE_HOME_GRANDE:
-                    str = "block_home_big.mp3";
+                    nom_son = "block_home_big.mp3";
                     break;
             }
-            return str;
+            return nom_son;
         }
         #endregion
     }

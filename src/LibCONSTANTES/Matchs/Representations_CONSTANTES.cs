@@ -414,36 +414,36 @@ namespace LibCONSTANTES.Matchs
 
         public static Position GetPositionBalleFromTypePasse(AnimationDetails animation_de_passe, Position _positionDuJoueur, Position _pointRegarde, float scale)
         {
-            Position _PositionTir = null;
+            Position _PositionPasse = null;
             switch (animation_de_passe.AnimationName)
             {
                 case Representations_CONSTANTES.PassLobName:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionPasseLobee);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionPasseLobee);
                     break;
                 default:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionPasseDirecte);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionPasseDirecte);
                     break;
                 case Representations_CONSTANTES.PassBounceName:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionPasseATerre);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionPasseATerre);
                     break;
                 case Representations_CONSTANTES.ReceptionBouncePassName:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionReceptionPasseATerre);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionReceptionPasseATerre);
                     break;
                 case Representations_CONSTANTES.ReceptionDirectPassName:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionReceptionPasseDirecte);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionReceptionPasseDirecte);
                     break;
                 case Representations_CONSTANTES.ReceptionLobPassName:
-                    _PositionTir = new Position(Representations_CONSTANTES.PositionReceptionPasseLobee);
+                    _PositionPasse = new Position(Representations_CONSTANTES.PositionReceptionPasseLobee);
                     break;
             }
-            _PositionTir *= scale;
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionTir, _positionDuJoueur, _pointRegarde);
+            _PositionPasse *= scale;
+            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionPasse, _positionDuJoueur, _pointRegarde);
             return _PositionRetour;
         }
 
-        public static Position GetPositionBalleFromTypeRebond(AnimationDetails animation_de_passe, Position _positionDuJoueur, Position _pointRegarde,float scale)
+        public static Position GetPositionBalleFromTypeRebond(AnimationDetails animation_de_rebond, Position _positionDuJoueur, Position _pointRegarde,float scale)
         {
-            bool correct_format_name = animation_de_passe.AnimationName == Representations_CONSTANTES.TakeReboundName;
+            bool correct_format_name = animation_de_rebond.AnimationName == Representations_CONSTANTES.TakeReboundName;
             Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(new Position(Representations_CONSTANTES.PositionRebond) * scale, _positionDuJoueur, _pointRegarde);
             return _PositionRetour;
         }

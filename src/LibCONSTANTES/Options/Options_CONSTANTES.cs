@@ -118,9 +118,9 @@ namespace LibCONSTANTES.Options
                     dossierMesDocuments = dossierMesDocuments.Replace("Pro Basketball Manager 2021 DataEditor", "Pro Basketball Manager 2021");
                 }
             }
-            catch (Exception s)
+            catch (Exception ex)
             {
-                Monitoring.Exception(s, "Options CONSTANTES" + s.InnerException?.ToString() + " > " + MethodInfoHelper.GetCurrentMethod(".cctor"), null);
+                Monitoring.Exception(ex, "Options CONSTANTES" + ex.InnerException?.ToString() + " > " + MethodInfoHelper.GetCurrentMethod(".cctor"), null);
             }
         }
 
