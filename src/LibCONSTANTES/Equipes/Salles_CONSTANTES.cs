@@ -26,7 +26,7 @@ namespace LibCONSTANTES.Equipes
                 case DegresPrestige_CONSTANTES.GAMME_BASSE:
                     return 2000;
                 case DegresPrestige_CONSTANTES.GAMME_MOYENNE:
-                    return SALLE_COUTS_MODIFICATION_50;
+                    return 5000;
                 case DegresPrestige_CONSTANTES.GAMME_HAUTE:
                     return 10000;
             }

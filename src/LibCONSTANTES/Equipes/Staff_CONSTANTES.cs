@@ -60,7 +60,7 @@ namespace LibCONSTANTES.Equipes
             switch (niveau_scout)
             {
                 case 1:
-                    renommee = TYPE_STAFF_SCOUT_1;
+                    renommee = 10;
                     break;
                 case 2:
                     renommee = 30;

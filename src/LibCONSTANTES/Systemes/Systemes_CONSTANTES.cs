@@ -188,7 +188,7 @@ namespace LibCONSTANTES.Systemes
         }
         public static double GetSpeedBallDuringShot(double distance)
         {
-            return GetSpeedBallFromType((BallTrajectoryType)TYPE_ACTION_ATTENDRE_SANS_BALLON, distance);
+            return GetSpeedBallFromType(BallTrajectoryType.Shot, distance);
         }
 
         #region action 
