@@ -92,26 +92,26 @@ namespace LibCONSTANTES.Calendriers
 
 		public const byte TOUR_PRELIMINAIRE_1 = 100;
 
-		public static List<byte> ORDRE_DES_TOURS = new List<byte>{10, 20, 30, 40, 50, 60, 75, 80};
+		public static List<byte> ORDRE_DES_TOURS = new List<byte>{TOUR_64, TOUR_32, TOUR_16_SEIZIEMES, TOUR_8_HUITIEMES, TOUR_4_QUARTS, TOUR_2_DEMIES, TOUR_1_PETITE_FINALE, TOUR_1_FINALE};
 
 		public static byte RechercherTourEnFonctionDuNombreDEquipe(int nombre_equipe)
 		{
 			switch (nombre_equipe)
 			{
 				case 128:
-					return 10;
+					return TOUR_64;
 				case 64:
-					return 20;
+					return TOUR_32;
 				case 32:
-					return 30;
+					return TOUR_16_SEIZIEMES;
 				case 16:
-					return 40;
+					return TOUR_8_HUITIEMES;
 				case 8:
-					return 50;
+					return TOUR_4_QUARTS;
 				case 4:
-					return 60;
+					return TOUR_2_DEMIES;
 				case 2:
-					return 80;
+					return TOUR_1_FINALE;
 			}
 			return 0;
 		}
@@ -120,20 +120,20 @@ namespace LibCONSTANTES.Calendriers
 		{
 			switch (tour)
 			{
-				case 10:
-					return 20;
-				case 20:
-					return 30;
-				case 30:
-					return 40;
-				case 40:
-					return 50;
-				case 50:
-					return 60;
-				case 60:
-					return 80;
-				case 80:
-					return 200;
+				case TOUR_64:
+					return TOUR_32;
+				case TOUR_32:
+					return TOUR_16_SEIZIEMES;
+				case TOUR_16_SEIZIEMES:
+					return TOUR_8_HUITIEMES;
+				case TOUR_8_HUITIEMES:
+					return TOUR_4_QUARTS;
+				case TOUR_4_QUARTS:
+					return TOUR_2_DEMIES;
+				case TOUR_2_DEMIES:
+					return TOUR_1_FINALE;
+				case TOUR_1_FINALE:
+					return TOUR_FINI;
 			}
 			return 0;
 		}
@@ -158,21 +158,21 @@ namespace LibCONSTANTES.Calendriers
 			}
 			switch (tour)
 			{
-				case 10:
+				case TOUR_64:
 					return 255;
-				case 20:
-					return 10;
-				case 30:
-					return 20;
-				case 40:
-					return 30;
-				case 50:
-					return 40;
-				case 60:
-					return 50;
-				case 75:
-				case 80:
-					return 60;
+				case TOUR_32:
+					return TOUR_64;
+				case TOUR_16_SEIZIEMES:
+					return TOUR_32;
+				case TOUR_8_HUITIEMES:
+					return TOUR_16_SEIZIEMES;
+				case TOUR_4_QUARTS:
+					return TOUR_8_HUITIEMES;
+				case TOUR_2_DEMIES:
+					return TOUR_4_QUARTS;
+				case TOUR_1_PETITE_FINALE:
+				case TOUR_1_FINALE:
+					return TOUR_2_DEMIES;
 			}
 			return 0;
 		}
@@ -181,20 +181,20 @@ namespace LibCONSTANTES.Calendriers
 		{
 			switch (tour)
 			{
-				case 10:
+				case TOUR_64:
 					return 64;
-				case 20:
+				case TOUR_32:
 					return 32;
-				case 30:
+				case TOUR_16_SEIZIEMES:
 					return 16;
-				case 40:
+				case TOUR_8_HUITIEMES:
 					return 8;
-				case 50:
+				case TOUR_4_QUARTS:
 					return 4;
-				case 60:
+				case TOUR_2_DEMIES:
 					return 2;
-				case 80:
-				case 75:
+				case TOUR_1_FINALE:
+				case TOUR_1_PETITE_FINALE:
 					return 1;
 			}
 			return 0;

@@ -100,25 +100,25 @@ namespace LibCONSTANTES.Contrats
       int nb_minutes = 0;
       switch (type_promesse)
       {
-        case 1:
+        case PROMESSE_TPS_JEU_10:
           nb_minutes = 10;
           break;
-        case 2:
+        case PROMESSE_TPS_JEU_15:
           nb_minutes = 15;
           break;
-        case 3:
+        case PROMESSE_TPS_JEU_20:
           nb_minutes = 20;
           break;
-        case 4:
+        case PROMESSE_TPS_JEU_25:
           nb_minutes = 25;
           break;
-        case 5:
+        case PROMESSE_TPS_JEU_30:
           nb_minutes = 30;
           break;
-        case 6:
+        case PROMESSE_TPS_JEU_35:
           nb_minutes = 35;
           break;
-        case 7:
+        case PROMESSE_TPS_JEU_40:
           nb_minutes = 40;
           break;
       }
@@ -131,17 +131,17 @@ namespace LibCONSTANTES.Contrats
     {
       List<byte> statuts = new List<byte>()
       {
-        (byte) 0,
-        (byte) 1,
-        (byte) 2,
-        (byte) 3,
-        (byte) 4,
-        (byte) 5
+        STATUS_STAR,
+        STATUS_TITULAIRE_INDISCUTABLE,
+        STATUS_TITULAIRE,
+        STATUS_6_HOMME,
+        STATUS_REMPLACANT,
+        STATUS_DERNIERE_ROTATION
       };
       if (inclure_jeune)
-        statuts.Add((byte) 6);
+        statuts.Add(STATUS_JEUNE_ESPOIR);
       if (inclure_aucun)
-        statuts.Add((byte) 7);
+        statuts.Add(STATUS_AUCUN);
       return statuts;
     }
 

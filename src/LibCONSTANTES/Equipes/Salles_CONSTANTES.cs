@@ -1,4 +1,5 @@
 using System;
+using LibCONSTANTES.Competitions;
 using LibTRANSVERSE.Equipes;
 
 namespace LibCONSTANTES.Equipes
@@ -428,7 +429,7 @@ namespace LibCONSTANTES.Equipes
         {
             switch (id_competition)
             {
-                case 44:
+                case Competitions_CONSTANTES.ID_NBA:
                     return 1.3;
                 default:
                     return 1.0;
@@ -441,10 +442,10 @@ namespace LibCONSTANTES.Equipes
 
             switch (id_competition)
             {
-                case 44:
+                case Competitions_CONSTANTES.ID_NBA:
                     res = 3.0f;
                     break;
-                case 71:
+                case Competitions_CONSTANTES.ID_NCAA:
                     res = 3.0f;
                     break;
                 default:

@@ -84,23 +84,23 @@ namespace LibCONSTANTES.Equipes
             if (renommee <= RENOMMEE_VALEUR_MAX_LOCALE)
             {
                 // Locale
-                return 1;
+                return RENOMMEE_LOCALE;
             }
             else if (renommee <= RENOMMEE_VALEUR_MAX_REGIONALE)
             {
-                return 2;
+                return RENOMMEE_REGIONALE;
             }
             else if (renommee <= RENOMMEE_VALEUR_MAX_NATIONALE)
             {
-                return 3;
+                return RENOMMEE_NATIONALE;
             }
             else if (renommee <= RENOMMEE_VALEUR_MAX_INTERNATIONALE)
             {
-                return 4;
+                return RENOMMEE_INTERNATIONALE;
             }
             else
             {
-                return 5;
+                return RENOMMEE_MONDIALE;
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Text.RegularExpressions;
+using LibCONSTANTES.Humains;
 
 namespace LibCONSTANTES.IHM
 {
@@ -572,7 +573,7 @@ namespace LibCONSTANTES.IHM
         {
             switch (sexe)
             {
-                case 1:
+                case Humains_CONSTANTES.SEXE_FEMININ:
                     return "_1";
                 default:
                     return string.Empty;

@@ -1,3 +1,5 @@
+using LibCONSTANTES.Calendriers;
+
 namespace LibCONSTANTES.Competitions.Clubs
 {
     /// <summary>
@@ -138,7 +140,7 @@ namespace LibCONSTANTES.Competitions.Clubs
                     valeur_tour = MARCH_MADNESS_TOUR_FINALE;
                     break;
                 case MARCH_MADNESS_TOUR_FINALE:
-                    valeur_tour = 200;
+                    valeur_tour = Calendrier_CONSTANTES.TOUR_FINI;
                     break;
             }
             return valeur_tour;
