@@ -10,9 +10,9 @@ namespace LibCONSTANTES.Competitions
     public const int ID_JO_FEM = 10012;
     public const int ID_CDM_MASC = 10009;
     public const int ID_CDM_FEM = 10010;
-    public const byte TYPE_COMPETITION_NORMALE = (byte)0;
-    public const byte TYPE_COMPETITION_AMICALE = (byte)2;
-    public const byte TYPE_COMPETITION_TOURNOI_QUALIFICATION = (byte)3;
+    public const byte TYPE_COMPETITION_NORMALE = 0;
+    public const byte TYPE_COMPETITION_AMICALE = 2;
+    public const byte TYPE_COMPETITION_TOURNOI_QUALIFICATION = 3;
     public const byte TYPE_COMPETITION_CLUB_COUPE = 50;
     public const byte TYPE_CATEGORIE_AGE_SENIOR = 0;
     public const byte TYPE_CATEGORIE_AGE_JEUNES = 1;

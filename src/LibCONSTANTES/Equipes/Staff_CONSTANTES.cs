@@ -116,23 +116,23 @@ namespace LibCONSTANTES.Equipes
                         if (renommee <= RENOMMEE_VALEUR_MAX_LOCALE)
                         {
                             // Locale
-                            salaire = (double)STAFF_ENTRAINEUR_ADJOINT_SALAIRE_1;
+                            salaire = STAFF_ENTRAINEUR_ADJOINT_SALAIRE_1;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_REGIONALE)
                         {
-                            salaire = (double)STAFF_ENTRAINEUR_ADJOINT_SALAIRE_2;
+                            salaire = STAFF_ENTRAINEUR_ADJOINT_SALAIRE_2;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_NATIONALE)
                         {
-                            salaire = (double)STAFF_ENTRAINEUR_ADJOINT_SALAIRE_3;
+                            salaire = STAFF_ENTRAINEUR_ADJOINT_SALAIRE_3;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_INTERNATIONALE)
                         {
-                            salaire = (double)STAFF_ENTRAINEUR_ADJOINT_SALAIRE_4;
+                            salaire = STAFF_ENTRAINEUR_ADJOINT_SALAIRE_4;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_MONDIALE)
                         {
-                            salaire = (double)STAFF_ENTRAINEUR_ADJOINT_SALAIRE_5;
+                            salaire = STAFF_ENTRAINEUR_ADJOINT_SALAIRE_5;
                         }
                     }
                     break;
@@ -142,23 +142,23 @@ namespace LibCONSTANTES.Equipes
                         if (renommee <= RENOMMEE_VALEUR_MAX_LOCALE)
                         {
                             // Locale
-                            salaire = (double)STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_1;
+                            salaire = STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_1;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_REGIONALE)
                         {
-                            salaire = (double)STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_2;
+                            salaire = STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_2;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_NATIONALE)
                         {
-                            salaire = (double)STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_3;
+                            salaire = STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_3;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_INTERNATIONALE)
                         {
-                            salaire = (double)STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_4;
+                            salaire = STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_4;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_MONDIALE)
                         {
-                            salaire = (double)STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_5;
+                            salaire = STAFF_PREPARATEUR_PHYSIQUE_SALAIRE_5;
                         }
                     }
                     break;
@@ -168,23 +168,23 @@ namespace LibCONSTANTES.Equipes
                         if (renommee <= RENOMMEE_VALEUR_MAX_LOCALE)
                         {
                             // Locale
-                            salaire = (double)STAFF_KINE_SALAIRE_1;
+                            salaire = STAFF_KINE_SALAIRE_1;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_REGIONALE)
                         {
-                            salaire = (double)STAFF_KINE_SALAIRE_2;
+                            salaire = STAFF_KINE_SALAIRE_2;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_NATIONALE)
                         {
-                            salaire = (double)STAFF_KINE_SALAIRE_3;
+                            salaire = STAFF_KINE_SALAIRE_3;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_INTERNATIONALE)
                         {
-                            salaire = (double)STAFF_KINE_SALAIRE_4;
+                            salaire = STAFF_KINE_SALAIRE_4;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_MONDIALE)
                         {
-                            salaire = (double)STAFF_KINE_SALAIRE_5;
+                            salaire = STAFF_KINE_SALAIRE_5;
                         }
                     }
                     break;
@@ -194,23 +194,23 @@ namespace LibCONSTANTES.Equipes
                         if (renommee <= RENOMMEE_VALEUR_MAX_LOCALE)
                         {
                             // Locale
-                            salaire = (double)STAFF_SCOUT_SALAIRE_1;
+                            salaire = STAFF_SCOUT_SALAIRE_1;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_REGIONALE)
                         {
-                            salaire = (double)STAFF_SCOUT_SALAIRE_2;
+                            salaire = STAFF_SCOUT_SALAIRE_2;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_NATIONALE)
                         {
-                            salaire = (double)STAFF_SCOUT_SALAIRE_3;
+                            salaire = STAFF_SCOUT_SALAIRE_3;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_INTERNATIONALE)
                         {
-                            salaire = (double)STAFF_SCOUT_SALAIRE_4;
+                            salaire = STAFF_SCOUT_SALAIRE_4;
                         }
                         else if (renommee <= RENOMMEE_VALEUR_MAX_MONDIALE)
                         {
-                            salaire = (double)STAFF_SCOUT_SALAIRE_5;
+                            salaire = STAFF_SCOUT_SALAIRE_5;
                         }
                     }
                     break;

@@ -236,14 +236,14 @@ namespace LibCONSTANTES.Matchs
         public static Position ConvertirUnePositionDansLeRepere3D(Position _pos)
         {
             float y = (float)(_pos.Y - Terrain_CONSTANTES.DimensionTerrainHauteur / 2d);
-            float x = (float)-1f * (float)(_pos.X - Terrain_CONSTANTES.DimensionTerrainLargeur / 2d);
-            return new Position((double)y, (double)(float)_pos.Z, (double)x);
+            float x = -1f * (float)(_pos.X - Terrain_CONSTANTES.DimensionTerrainLargeur / 2d);
+            return new Position(y, (float)_pos.Z, x);
         }
         public static Position ConvertirUnePositionDepuisLeRepere3D(Position _pos)
         {
             float x = (float)(-1 * _pos.Z + Terrain_CONSTANTES.DimensionTerrainLargeur / 2d);
             float y = (float)(_pos.X + Terrain_CONSTANTES.DimensionTerrainHauteur / 2d);
-            return new Position((double)x, (double)y, (double)(float)_pos.Y);
+            return new Position(x, y, (float)_pos.Y);
         }
 
         public static Position ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(Position _posAConvertir, Position _positionDuJoueur, Position _pointRegarde)
@@ -333,11 +333,11 @@ namespace LibCONSTANTES.Matchs
         public static int GetNombreDeTicksFromNbImages(int nb_images)
         {
             double temps_entre_deux_images = 1 / (double)Representations_CONSTANTES.NB_IMAGES_PAR_SECONDES_3D;
-            double temps_entre_deux_ticks = 1000 / (double)Systemes_CONSTANTES.INTERVAL_TICK;
+            double temps_entre_deux_ticks = 1000 / Systemes_CONSTANTES.INTERVAL_TICK;
 
 
             double duree_totale = temps_entre_deux_images * temps_entre_deux_ticks;
-            return System.Convert.ToInt32(Math.Round((double)nb_images * duree_totale));
+            return System.Convert.ToInt32(Math.Round(nb_images * duree_totale));
         }
 
         public static int GetNombreDeMsFromNbImages(int nb_images)
@@ -345,7 +345,7 @@ namespace LibCONSTANTES.Matchs
             double temps_entre_deux_images = 1000 / (double)Representations_CONSTANTES.NB_IMAGES_PAR_SECONDES_3D;
 
             double duree_totale = temps_entre_deux_images;
-            return System.Convert.ToInt32(Math.Floor((double)nb_images * duree_totale));
+            return System.Convert.ToInt32(Math.Floor(nb_images * duree_totale));
         }
 
         public static bool EstCeQueLAnimationGereSonDeplacement(string animation)

@@ -190,39 +190,39 @@ namespace LibCONSTANTES.Competitions.Clubs
         /// <summary>
         /// Exception Européenne
         /// </summary>
-        public const byte NON_EXCEPTION_EUROPEEN = (byte)0;
+        public const byte NON_EXCEPTION_EUROPEEN = 0;
         /// <summary>
         /// Exception Null
         /// </summary>
-        public const byte EXCEPTION_NULL = (byte)1;
+        public const byte EXCEPTION_NULL = 1;
         /// <summary>
         /// Exception Bird
         /// </summary>
-        public const byte EXCEPTION_BIRD = (byte)20;
+        public const byte EXCEPTION_BIRD = 20;
         /// <summary>
         /// Exception Early Bird
         /// </summary>
-        public const byte EXCEPTION_EARLY_BIRD = (byte)21;
+        public const byte EXCEPTION_EARLY_BIRD = 21;
         /// <summary>
         /// Exception NonBird
         /// </summary>
-        public const byte EXCEPTION_NON_BIRD = (byte)22;
+        public const byte EXCEPTION_NON_BIRD = 22;
         /// <summary>
         /// Exception Mid Level
         /// </summary>
-        public const byte EXCEPTION_MID_LEVEL = (byte)23;
+        public const byte EXCEPTION_MID_LEVEL = 23;
         /// <summary>
         /// Exception Mini Mid Level
         /// </summary>
-        public const byte EXCEPTION_MINI_MID_LEVEL = (byte)24;
+        public const byte EXCEPTION_MINI_MID_LEVEL = 24;
         /// <summary>
         /// Exception Minimum
         /// </summary>
-        public const byte EXCEPTION_MINIMUM = (byte)25;
+        public const byte EXCEPTION_MINIMUM = 25;
         /// <summary>
         /// Exception Trade
         /// </summary>
-        public const byte EXCEPTION_TRADE = (byte)26;
+        public const byte EXCEPTION_TRADE = 26;
 
         /// <summary>
         /// Exception Rooms Levels
@@ -237,31 +237,31 @@ namespace LibCONSTANTES.Competitions.Clubs
         /// <summary>
         /// Type de contrat normal Ancien
         /// </summary>
-        public const byte CONTRAT_NORMAL_ANCIEN = (byte)30;
+        public const byte CONTRAT_NORMAL_ANCIEN = 30;
         /// <summary>
         /// Type de contrat normal Nouveau
         /// </summary>
-        public const byte CONTRAT_NORMAL_NOUVEAU = (byte)31;
+        public const byte CONTRAT_NORMAL_NOUVEAU = 31;
         /// <summary>
         /// Type de contrat Super Star
         /// </summary>
-        public const byte CONTRAT_SUPERSTAR = (byte)32;
+        public const byte CONTRAT_SUPERSTAR = 32;
         /// <summary>
         /// Type de contrat Rose Rules
         /// </summary>
-        public const byte CONTRAT_ROSE_RULE = (byte)33;
+        public const byte CONTRAT_ROSE_RULE = 33;
         /// <summary>
         /// Type de contrat Rookie Designated Player
         /// </summary>
-        public const byte CONTRAT_DESIGNATED_PLAYER_ROOKIE = (byte)34;
+        public const byte CONTRAT_DESIGNATED_PLAYER_ROOKIE = 34;
         /// <summary>
         /// Type de contrat Rookie
         /// </summary>
-        public const byte CONTRAT_ROOKIE = (byte)35;
+        public const byte CONTRAT_ROOKIE = 35;
         /// <summary>
         /// Type de contrat 10 jours, spécifique dans le cadre du All-Star Game
         /// </summary>
-        public const byte CONTRAT_10_JOURS = (byte)36;
+        public const byte CONTRAT_10_JOURS = 36;
 
         /// <summary>
         /// Le statut de l'échange est pending
