@@ -236,7 +236,7 @@ namespace LibCONSTANTES.Achievements
         /// </summary>
         public static String GetDossierAchievements()
         {
-            return LibCONSTANTES.Options.Options_CONSTANTES.dossierMesDocuments + "/" + "Achievements";
+            return Options_CONSTANTES.dossierMesDocuments + "/" + "Achievements";
         }
     }
 }

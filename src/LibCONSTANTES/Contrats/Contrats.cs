@@ -147,10 +147,10 @@ namespace LibCONSTANTES.Contrats
 
     public static int RechercherReputationRecrutementFromBudget(int budget)
     {
-      if (budget > LibCONSTANTES.Contrats.Contrats_CONSTANTES.BUDGET_TRES_HAUT)
-        return LibCONSTANTES.Contrats.Contrats_CONSTANTES.SALARY_HIGH_REPUTATION;
-      if (budget > LibCONSTANTES.Contrats.Contrats_CONSTANTES.BUDGET_HAUT)
-        return LibCONSTANTES.Contrats.Contrats_CONSTANTES.SALARY_GOOD_REPUTATION;
+      if (budget > BUDGET_TRES_HAUT)
+        return SALARY_HIGH_REPUTATION;
+      if (budget > BUDGET_HAUT)
+        return SALARY_GOOD_REPUTATION;
       if (budget > 9000000)
         return 80;
       if (budget > 6500000)

@@ -324,10 +324,7 @@ namespace LibCONSTANTES.Matchs
             newX = _positionDuJoueur.X + (temp_alpha2 * Math.Cos(phi) * value) + (temp_alpha3 * (Math.Sin(phi)) * beta);
             newY = _positionDuJoueur.Y + (temp_phi1 * (Math.Sin(phi)) * value) + (temp_phi2 * Math.Cos(phi) * beta);
 
-            Position positionRetour = new Position(newX, newY, zPosition);
-
-
-            return positionRetour;
+            return new Position(newX, newY, zPosition);
         }
 
         public static int GetNombreDeTicksFromNbImages(int nb_images)
@@ -337,15 +334,14 @@ namespace LibCONSTANTES.Matchs
 
 
             double duree_totale = temps_entre_deux_images * temps_entre_deux_ticks;
-            return System.Convert.ToInt32(Math.Round(nb_images * duree_totale));
+            return Convert.ToInt32(Math.Round(nb_images * duree_totale));
         }
 
         public static int GetNombreDeMsFromNbImages(int nb_images)
         {
             double temps_entre_deux_images = 1000 / (double)Representations_CONSTANTES.NB_IMAGES_PAR_SECONDES_3D;
 
-            double duree_totale = temps_entre_deux_images;
-            return System.Convert.ToInt32(Math.Floor(nb_images * duree_totale));
+            return Convert.ToInt32(Math.Floor(nb_images * temps_entre_deux_images));
         }
 
         public static bool EstCeQueLAnimationGereSonDeplacement(string animation)
@@ -366,9 +362,7 @@ namespace LibCONSTANTES.Matchs
 
         public static Position GetPositionBalleFromBlock(string name, Position _positionDuJoueur, Position _pointRegarde,float scale)
         {
-            bool correct_format_name = name == blockName;
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(new Position(Representations_CONSTANTES.PositionBlock) * scale, _positionDuJoueur, _pointRegarde);
-            return _PositionRetour;
+            return ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(new Position(Representations_CONSTANTES.PositionBlock) * scale, _positionDuJoueur, _pointRegarde);
         }
 
         public static Position GetPositionBalleFromTirLF(AnimationDetails _AnimationChoisie, Position _positionDuJoueur, Position _pointRegarde,float scale)
@@ -388,8 +382,7 @@ namespace LibCONSTANTES.Matchs
             }
             _PositionTir *= scale;
 
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionTir, _positionDuJoueur, _pointRegarde);
-            return _PositionRetour;
+            return ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionTir, _positionDuJoueur, _pointRegarde);
         }
 
         public static double GetDistanceDepartAnimFromType(byte type)
@@ -437,15 +430,12 @@ namespace LibCONSTANTES.Matchs
                     break;
             }
             _PositionPasse *= scale;
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionPasse, _positionDuJoueur, _pointRegarde);
-            return _PositionRetour;
+            return ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionPasse, _positionDuJoueur, _pointRegarde);
         }
 
         public static Position GetPositionBalleFromTypeRebond(AnimationDetails animation_de_rebond, Position _positionDuJoueur, Position _pointRegarde,float scale)
         {
-            bool correct_format_name = animation_de_rebond.AnimationName == Representations_CONSTANTES.TakeReboundName;
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(new Position(Representations_CONSTANTES.PositionRebond) * scale, _positionDuJoueur, _pointRegarde);
-            return _PositionRetour;
+            return ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(new Position(Representations_CONSTANTES.PositionRebond) * scale, _positionDuJoueur, _pointRegarde);
         }
 
         public static Position GetPositionBalleFromTir(AnimationDetails _AnimationChoisie, Position _positionDuJoueur, Position _pointRegarde,float scale)
@@ -502,8 +492,7 @@ namespace LibCONSTANTES.Matchs
 
             _PositionTir = new Position(_PositionTir);
             _PositionTir *= scale;
-            Position _PositionRetour = ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionTir, _positionDuJoueur, _pointRegarde);
-            return _PositionRetour;
+            return ConvertirPositionDansLeRepereDuJeuDepuis3DSMAX(_PositionTir, _positionDuJoueur, _pointRegarde);
         }
 
     }

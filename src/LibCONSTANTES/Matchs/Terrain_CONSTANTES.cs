@@ -15,7 +15,6 @@ namespace LibCONSTANTES.Matchs
 			{
 				_dimensionTerrainLargeur = value;
 				Systemes_CONSTANTES.CalculerEchellePixelsMetres();
-				return;
 			}
 		}
 
@@ -29,7 +28,6 @@ namespace LibCONSTANTES.Matchs
 			{
 				_dimensionTerrainHauteur = value;
 				Systemes_CONSTANTES.CalculerEchellePixelsMetres();
-				return;
 			}
 		}
 
@@ -42,7 +40,6 @@ namespace LibCONSTANTES.Matchs
 		public static void MettreAJourLesPositions()
 		{
 			POSITION_TABLE_DE_MARQUE = new Position(_dimensionTerrainLargeur / 2, -3);
-			return;
 		}
 
 		public static Position POSITION_TABLE_DE_MARQUE = new Position(14, -3);
@@ -57,7 +54,6 @@ namespace LibCONSTANTES.Matchs
 			{
 				_largeurTerrainEnPixels = value;
 				Systemes_CONSTANTES.CalculerEchellePixelsMetres();
-				return;
 			}
 		}
 
@@ -71,7 +67,6 @@ namespace LibCONSTANTES.Matchs
 			{
 				_hauteurTerrainEnPixels = value;
 				Systemes_CONSTANTES.CalculerEchellePixelsMetres();
-				return;
 			}
 		}
 
