@@ -252,8 +252,8 @@ namespace LibCONSTANTES.Matchs
             double sceneY = -_posAConvertir.X;
             double zPosition = _posAConvertir.Z;
 
-            double alpha, beta;
-            double value;
+            double alpha, lateral;
+            double avance;
 
             double phi;
 
@@ -267,33 +267,33 @@ namespace LibCONSTANTES.Matchs
 
             alpha = Math.Acos(sceneX / Math.Sqrt((sceneX * sceneX + sceneY * sceneY)));
 
-            value = (Math.Sqrt((sceneX * sceneX + sceneY * sceneY)) * Math.Cos(alpha));
+            avance = (Math.Sqrt((sceneX * sceneX + sceneY * sceneY)) * Math.Cos(alpha));
 
-            beta = Math.Sin(alpha) * Math.Sqrt((sceneX * sceneX + sceneY * sceneY));
+            lateral = Math.Sin(alpha) * Math.Sqrt((sceneX * sceneX + sceneY * sceneY));
 
-            double temp_alpha2 = 1;
-            double temp_alpha3 = -1;
-            double temp_phi1 = -1;
-            double temp_phi2 = 1;
+            double signe_avance_x = 1;
+            double signe_lateral_x = -1;
+            double signe_avance_y = -1;
+            double signe_lateral_y = 1;
 
             if (_pointRegarde.Y < _positionDuJoueur.Y)
             {
                 if (_pointRegarde.X > _positionDuJoueur.X)
                 {
 
-                    temp_alpha2 = 1;
-                    temp_alpha3 = -1;
-                    temp_phi1 = -1;
-                    temp_phi2 = -1;
+                    signe_avance_x = 1;
+                    signe_lateral_x = -1;
+                    signe_avance_y = -1;
+                    signe_lateral_y = -1;
 
 
                 }
                 else
                 {
-                    temp_alpha2 = -1;
-                    temp_alpha3 = 1;
-                    temp_phi1 = -1;
-                    temp_phi2 = -1;
+                    signe_avance_x = -1;
+                    signe_lateral_x = 1;
+                    signe_avance_y = -1;
+                    signe_lateral_y = -1;
 
 
                 }
@@ -303,26 +303,26 @@ namespace LibCONSTANTES.Matchs
 
                 if (_pointRegarde.X <= _positionDuJoueur.X)
                 {
-                    temp_alpha2 = -1;
-                    temp_alpha3 = 1;
-                    temp_phi1 = 1;
-                    temp_phi2 = 1;
+                    signe_avance_x = -1;
+                    signe_lateral_x = 1;
+                    signe_avance_y = 1;
+                    signe_lateral_y = 1;
 
 
                 }
                 else
                 {
-                    temp_alpha2 = 1;
-                    temp_alpha3 = -1;
-                    temp_phi1 = 1;
-                    temp_phi2 = 1;
+                    signe_avance_x = 1;
+                    signe_lateral_x = -1;
+                    signe_avance_y = 1;
+                    signe_lateral_y = 1;
 
 
                 }
             }
 
-            newX = _positionDuJoueur.X + (temp_alpha2 * Math.Cos(phi) * value) + (temp_alpha3 * (Math.Sin(phi)) * beta);
-            newY = _positionDuJoueur.Y + (temp_phi1 * (Math.Sin(phi)) * value) + (temp_phi2 * Math.Cos(phi) * beta);
+            newX = _positionDuJoueur.X + (signe_avance_x * Math.Cos(phi) * avance) + (signe_lateral_x * (Math.Sin(phi)) * lateral);
+            newY = _positionDuJoueur.Y + (signe_avance_y * (Math.Sin(phi)) * avance) + (signe_lateral_y * Math.Cos(phi) * lateral);
 
             return new Position(newX, newY, zPosition);
         }
