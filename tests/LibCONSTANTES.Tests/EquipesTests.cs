@@ -48,7 +48,7 @@ namespace LibCONSTANTES.Tests
         [InlineData(1, Salles_CONSTANTES.STANDS_EAST, 500)]
         [InlineData(2, Salles_CONSTANTES.STANDS_WEST, 600)]
         [InlineData(1, Salles_CONSTANTES.STANDS_SOUTH_EAST, 1000)]
-        [InlineData(2, Salles_CONSTANTES.STANDS_NORTH_WEST, 10000)]
+        [InlineData(2, Salles_CONSTANTES.STANDS_NORTH_WEST, 1000)]
         public void LaCapaciteMaxDUneTribuneSelonSonCoteEtSaCouronne(int couronne, string direction, int capacite)
         {
             Assert.Equal(capacite, Salles_CONSTANTES.GetMaxCapaciteTribune(couronne, direction));

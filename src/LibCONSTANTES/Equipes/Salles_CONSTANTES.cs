@@ -387,7 +387,7 @@ namespace LibCONSTANTES.Equipes
         public const int SALLE_CAPACITE_ANGLES_COURONNE_1 = 1000;
         public const int SALLE_CAPACITE_NORD_SUD_COURONNE_2 = 1200;
         public const int SALLE_CAPACITE_EST_OUEST_COURONNE_2 = 600;
-        public const int SALLE_CAPACITE_ANGLES_COURONNE_2 = 10000;
+        public const int SALLE_CAPACITE_ANGLES_COURONNE_2 = 1000;
 
         public static int GetMaxCapaciteTribune(int couronne, String direction)
         {
