@@ -192,7 +192,7 @@ namespace LibCONSTANTES.Matchs
         public static AnimationDetails TirExterieur1_R = new AnimationDetails("shoot_ext_R", 14, 12);
         public static AnimationDetails TirExterieur1_L = new AnimationDetails("shoot_ext_L", 14, 12);
         public static AnimationDetails TirInterieur1_R = new AnimationDetails("shoot_int_R", 16, 17);
-        public static AnimationDetails TirInterieur1_L = new AnimationDetails("shoot_int_R", 16, 17);
+        public static AnimationDetails TirInterieur1_L = new AnimationDetails("shoot_int_L", 16, 17);
         public static AnimationDetails TirSousLeCercleGauche = new AnimationDetails("shoot_raquette_L", 9, 18);
         public static AnimationDetails TirSousLeCercleDroite = new AnimationDetails("shoot_raquette_R", 9, 18);
          
